@@ -1,0 +1,6 @@
+namespace Vidly.Models
+{
+    public class Customer
+    {
+    }
+}
