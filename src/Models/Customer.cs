@@ -1,6 +1,10 @@
+using System;
+
 namespace Vidly.Models
 {
     public class Customer
     {
+        [Min18ToSubscribe]
+        public DateTime? Birthdate { get; set; }
     }
 }
