@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.Data.Entity.Infrastructure;
+using System.Data.Entity.Migrations;
+using System.Data.Entity.Migrations.Infrastructure;
+using Vidly.Migrations;
 using Vidly.Models;
 using Xunit;
 
@@ -18,8 +22,24 @@ namespace Vidly.Tests
 
             var valid = Validator.TryValidateObject(customer, new ValidationContext(customer), results, true);
 
-            Assert.Equal(error == null, valid);
-            Assert.Equal(error, results.Count == 0 ? null : results[0].ErrorMessage);
+            Assert.Equal(error, valid ? null : results[0].ErrorMessage);
+        }
+
+        [Fact]
+        public void MigrationsScriptTheUpgradeInOrder()
+        {
+            var configuration = new Configuration { TargetDatabase = new DbConnectionInfo("Data Source=localhost;Connect Timeout=1", "System.Data.SqlClient") };
+
+            var script = new MigratorScriptingDecorator(new DbMigrator(configuration)).ScriptUpdate("0", null);
+
+            var at = 0;
+            foreach (var step in new[] { "CREATE TABLE [dbo].[Rentals]", "[Movies_Id]", "N'Movie_Id'", "[Availability] [int] NOT NULL",
+                "UPDATE Movies SET Availability = NumberInStock", "DELETE FROM RENTALS", "DELETE FROM RENTALS" })
+            {
+                at = script.IndexOf(step, at, StringComparison.Ordinal);
+                Assert.True(at >= 0, step);
+                at += step.Length;
+            }
         }
     }
 }
