@@ -9,14 +9,14 @@ namespace Vidly.Models
         {
             // Any value Convert.ToDateTime cannot parse throws instead of failing validation.
             var birthdate = Convert.ToDateTime(value);
-            var val = DateTime.Now.Year - birthdate.Year;
+            var age = DateTime.Now.Year - birthdate.Year;
             // Takes a year off when this year's birthday is still ahead, e.g. born 2000-12-01 and
             // checked 2018-06-01 gives 17, not 18.
-            if (birthdate.Date > DateTime.Now.Date.AddYears(-val))
+            if (birthdate.Date > DateTime.Now.Date.AddYears(-age))
             {
-                val--;
+                age--;
             }
-            if (val >= 18)
+            if (age >= 18)
             {
                 return ValidationResult.Success;
             }
